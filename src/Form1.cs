@@ -70,26 +70,32 @@ namespace RemoteProxy
         }
         /// <summary>
         /// Runs read, generate and save in that order. The message is cleared first and set only
-        /// after the file is written, so a failure leaves it empty.
+        /// after the file is written, so a failure leaves it empty and its message is shown.
         /// </summary>
         private void linkLabelGenerateProxy_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             labelGenerationFinishedMessage.Text = "";
-            
-            // Read
-            string path = labelInputPath.Text;
-            Inspector inspector = new Inspector(path);
-            WebServicesClass service = inspector.LoadPrototipe();
+            try
+            {
+                // Read
+                string path = labelInputPath.Text;
+                Inspector inspector = new Inspector(path);
+                WebServicesClass service = inspector.LoadPrototipe();
 
-            // Generate
-            Generator generator = new Generator();
-            string javaScript = generator.Generate(service);
+                // Generate
+                Generator generator = new Generator();
+                string javaScript = generator.Generate(service);
 
-            // Save
-            string outputPath = labelOutputPath.Text;
-            FileManager fileManager = new FileManager(outputPath);
-            fileManager.Save(javaScript);
-            labelGenerationFinishedMessage.Text = "The build process has completed successfully.";
+                // Save
+                string outputPath = labelOutputPath.Text;
+                FileManager fileManager = new FileManager(outputPath);
+                fileManager.Save(javaScript);
+                labelGenerationFinishedMessage.Text = "The build process has completed successfully.";
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>

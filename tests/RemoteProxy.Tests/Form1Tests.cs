@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -75,6 +76,29 @@ namespace RemoteProxy.Tests
             }
         }
 
+        /// <summary>
+        /// Runs the action and closes each dialog it shows, as a user would; tells whether one was shown.
+        /// </summary>
+        private static bool DismissesADialog(Action action)
+        {
+            bool shown = false;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (dialog is Form1) continue;
+                        shown = true;
+                        dialog.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
         [Fact]
         public void GenerateWritesTheProxyOfEachWebMethod()
         {
@@ -92,6 +116,9 @@ namespace RemoteProxy.Tests
                     SetText(form, "labelOutputPath", output);
                     Call(form, "linkLabelGenerateProxy_LinkClicked", null, null);
                     Assert.Equal("The build process has completed successfully.", Text(form, "labelGenerationFinishedMessage"));
+                    SetText(form, "labelInputPath", "");
+                    Assert.True(DismissesADialog(() => Call(form, "linkLabelGenerateProxy_LinkClicked", null, null)));
+                    Assert.Equal("", Text(form, "labelGenerationFinishedMessage"));
                 }
                 string js = File.ReadAllText(output);
                 Assert.Contains("var SampleService = {};", js);
