@@ -21,10 +21,10 @@ namespace RemoteProxy
         /// </summary>
         public void Save(string javaScript)
         {
-            StreamWriter sw;
-            sw = new StreamWriter(OutputPath);
-            sw.WriteLine(javaScript);
-            sw.Close();
+            using (StreamWriter sw = new StreamWriter(OutputPath))
+            {
+                sw.WriteLine(javaScript);
+            }
         }
 
         /// <summary>
@@ -35,9 +35,10 @@ namespace RemoteProxy
         {
             string path = AppDomain.CurrentDomain.BaseDirectory + FILE_RESUME;
             XmlSerializer serializer = new XmlSerializer(typeof(Resume));
-            TextWriter textWriter = new StreamWriter(path);
-            serializer.Serialize(textWriter, resume);
-            textWriter.Close();
+            using (TextWriter textWriter = new StreamWriter(path))
+            {
+                serializer.Serialize(textWriter, resume);
+            }
         }
 
         /// <summary>
@@ -51,9 +52,10 @@ namespace RemoteProxy
             if (File.Exists(path))
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(Resume));
-                TextReader textReader = new StreamReader(path);
-                resume = (Resume)serializer.Deserialize(textReader);
-                textReader.Close();
+                using (TextReader textReader = new StreamReader(path))
+                {
+                    resume = (Resume)serializer.Deserialize(textReader);
+                }
             }
             return resume;
         }
