@@ -114,7 +114,8 @@ namespace RemoteProxy
 
         /// <summary>
         /// Clearing replaces the designer placeholder texts before saved values overwrite them.
-        /// With no resume file the labels are set to null, which a Label shows as empty.
+        /// With no resume file the labels are set to null, which a Label shows as empty; an unreadable
+        /// one shows its error and is treated the same.
         /// </summary>
         private void Form1_Load(object sender, EventArgs e)
         {
@@ -124,7 +125,15 @@ namespace RemoteProxy
 
         private void LoadFromResumeFile()
         {
-            Resume resume = FileManager.Load();
+            Resume resume = new Resume();
+            try
+            {
+                resume = FileManager.Load();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
             labelInputPath.Text = resume.InputPath;
             labelOutputPath.Text = resume.OutputPath;
             labelInputFile.Text = resume.InputFile;

@@ -165,6 +165,12 @@ namespace RemoteProxy.Tests
                     foreach (string label in labels) Assert.Equal("", Text(form, label));
                     Assert.Equal("", Text(form, "labelGenerationFinishedMessage"));
                 }
+                File.WriteAllText(resumeFile, "<Resume><InputPath>");
+                using (var form = new Form1())
+                {
+                    Assert.True(DismissesADialog(form.Show));
+                    foreach (string label in labels) Assert.Equal("", Text(form, label));
+                }
             }
             finally
             {
