@@ -23,9 +23,9 @@ namespace RemoteProxy
         /// contains WebServiceAttribute counts. If several types match, the last one wins. If none
         /// match, the result is null.
         /// </summary>
-        private Type GetServiceClasstType()
+        private Type GetServiceClassType()
         {
-            Type serviceClasstType = null;
+            Type serviceClassType = null;
             // LoadFrom loads the library into the current application domain, and it stays loaded
             // for the life of the process.
             Assembly assembly = Assembly.LoadFrom(_path);
@@ -38,21 +38,21 @@ namespace RemoteProxy
                     string nameAtr = a.GetType().Name;
                     if (nameAtr.Contains("WebServiceAttribute"))
                     {
-                        serviceClasstType = t;
+                        serviceClassType = t;
                     }
                 }
             }
-            return serviceClasstType;
+            return serviceClassType;
         }
 
         /// <summary>
         /// Covers public instance methods, including inherited ones. A method with more than one
         /// attribute whose name contains WebMethod is added once per such attribute.
         /// </summary>
-        private List<MethodInfo> GetMethodInfo(Type serviceClasstType)
+        private List<MethodInfo> GetMethodInfo(Type serviceClassType)
         {
             var methods = new List<MethodInfo>();
-            MethodInfo[] métodos = serviceClasstType.GetMethods(BindingFlags.Public | BindingFlags.Instance);
+            MethodInfo[] métodos = serviceClassType.GetMethods(BindingFlags.Public | BindingFlags.Instance);
             foreach (MethodInfo mi in métodos)
             {
                 IEnumerable<Attribute> atrWebMethods = mi.GetCustomAttributes();
@@ -76,20 +76,20 @@ namespace RemoteProxy
         {
             var wsc = new WebServicesClass();
 
-            Type serviceClasstType = GetServiceClasstType();
-            wsc.Name = serviceClasstType.Name;
+            Type serviceClassType = GetServiceClassType();
+            wsc.Name = serviceClassType.Name;
 
-            List<MethodInfo> methods = GetMethodInfo(serviceClasstType);
+            List<MethodInfo> methods = GetMethodInfo(serviceClassType);
             foreach (MethodInfo m in methods)
             {
                 var webMethod = new WebMethod(m.Name);
                 wsc.WebMethods.Add(webMethod);
 
-                ParameterInfo[] attrParameters = m.GetParameters();
-                foreach (ParameterInfo attrParameter in attrParameters)
+                ParameterInfo[] parameterInfos = m.GetParameters();
+                foreach (ParameterInfo parameterInfo in parameterInfos)
                 {
                     var p = new Parameter();
-                    p.name = attrParameter.Name;
+                    p.name = parameterInfo.Name;
                     webMethod.Parameters.Add(p);
                 }
             }
