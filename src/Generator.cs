@@ -15,8 +15,6 @@ namespace RemoteProxy
         /// </summary>
         public string Generate(WebServicesClass webService)
         {
-            var text = "";
-
             var ve = new VelocityEngine();
 
             Commons.Collections.ExtendedProperties properties = new Commons.Collections.ExtendedProperties();
@@ -31,8 +29,7 @@ namespace RemoteProxy
 
             StringWriter sw = new StringWriter();
             template.Merge(context, sw);
-            text = sw.GetStringBuilder().ToString();
-            return text;
+            return sw.GetStringBuilder().ToString();
         }
 
 
@@ -45,16 +42,10 @@ namespace RemoteProxy
             get 
             {
                 string path = AppDomain.CurrentDomain.BaseDirectory + @"Templates";
-                bool flag;
-                flag = Directory.Exists(path);
-                if (!flag) path = path.Replace(@"\bin\Debug", "");
-                flag = Directory.Exists(path);
-                if (!flag)
+                if (!Directory.Exists(path)) path = path.Replace(@"\bin\Debug", "");
+                if (!Directory.Exists(path))
                 {
-                    string msg; 
-                    msg = @"No se encontro el path {0} a los templates.";
-                    msg = string.Format(msg, path);
-                    throw new Exception(msg);
+                    throw new Exception(string.Format(@"No se encontro el path {0} a los templates.", path));
                 }
                 return path;
             }
